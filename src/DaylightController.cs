@@ -109,7 +109,7 @@ public class DaylightController : MonoBehaviour
 
     TimeOfDay GetTimeOfDay(DateTime time)
     {
-        // With dayStart 8 and nightStart 20, hours 8–17 are Day, 18–19 Dusk and 6–7 Dawn.
+        // With dayStart 8 and nightStart 20, hours 8–17 are Day, 18–19 Dusk, 20–5 Night and 6–7 Dawn.
         if (time.Hour >= dayStart && time.Hour < (nightStart - 2))
         {
             return TimeOfDay.Day;
@@ -120,7 +120,7 @@ public class DaylightController : MonoBehaviour
             return TimeOfDay.Dusk;
         }
 
-        if (time.Hour >= nightStart && time.Hour < (dayStart - 2))
+        if (time.Hour >= nightStart || time.Hour < (dayStart - 2))
         {
             return TimeOfDay.Night;
         }

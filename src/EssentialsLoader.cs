@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public class EssentialsLoader : Singleton<EssentialsLoader>
 {
@@ -7,6 +8,8 @@ public class EssentialsLoader : Singleton<EssentialsLoader>
     
     private void Start()
     {
+        // GameSetup removes the menu's player, so each scene load spawns the player again.
+        SceneManager.sceneLoaded += (scene, mode) => PlayerLoad();
         PlayerLoad();
         
         // The camera container is created only when no CameraController singleton already exists.

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     // A small Preserve marker so il2cpp keeps this stub class
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub exists only to be compiled, never to be run for its result: its body names an

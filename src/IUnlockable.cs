@@ -1,0 +1,5 @@
+public interface IUnlockable
+{
+    void Unlock();
+    void Lock();
+}
