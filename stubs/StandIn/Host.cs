@@ -451,7 +451,7 @@ namespace StandIn
                 bool engine = t.Assembly == typeof(Object).Assembly;
                 foreach (FieldInfo field in t.GetFields(AnyInstance | BindingFlags.DeclaredOnly))
                 {
-                    if (field.Attributes.HasFlag(FieldAttributes.NotSerialized) || field.IsInitOnly || !(engine || field.IsPublic || field.IsDefined(typeof(SerializeField))))
+                    if (field.IsDefined(typeof(NonSerializedAttribute)) || field.IsInitOnly || !(engine || field.IsPublic || field.IsDefined(typeof(SerializeField))))
                     {
                         continue;
                     }

@@ -45,7 +45,7 @@ namespace UnityEngine
                 chain.Insert(0, t);
             }
             return chain.SelectMany(t => t.GetFields(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-                .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.Attributes.HasFlag(FieldAttributes.NotSerialized) && !f.IsInitOnly && IsSerializable(f.FieldType));
+                .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.IsDefined(typeof(NonSerializedAttribute)) && !f.IsInitOnly && IsSerializable(f.FieldType));
         }
 
         private static bool IsSerializable(Type type)
