@@ -46,7 +46,11 @@ public class Commands
         {
             Do(words);
         }
-        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException)
+        catch (ArgumentException e)
+        {
+            output.WriteLine(e.Message);
+        }
+        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException)
         {
             output.WriteLine("usage: click OBJECT [METHOD [ARG]] | type OBJECT TEXT | key space|enter | touch A B | untouch A B | move OBJECT X Y | wait SECONDS | quit");
         }
@@ -86,7 +90,7 @@ public class Commands
                 Application.Quit();
                 return;
             default:
-                throw new ArgumentException(words[0]);
+                throw new ArgumentException("unknown command: " + words[0]);
         }
         Host.Frame(FrameTime);
     }
@@ -106,6 +110,8 @@ public class Commands
         }
         else if (method.Length == 0 && button != null)
         {
+            // A click selects the button in the event system, as a pointer click does.
+            EventSystem.current?.SetSelectedGameObject(target);
             Host.Guard(button.onClick.Invoke);
         }
         else if (method.Length == 0 || !Host.Send(target, method[0], method.Skip(1).ToArray<object>()))

@@ -148,7 +148,10 @@ public static class Scenes
         GameObject inventory = Obj("Inventory", canvas);
         GameObject lanternSlot = Obj("LanternSlot", inventory);
         lanternSlot.AddComponent<ItemDisplay>().item = lanternItem;
-        Obj("BombSlot", inventory).AddComponent<ItemDisplay>().item = bombItem;
+        lanternSlot.AddComponent<Button>();
+        GameObject bombSlot = Obj("BombSlot", inventory);
+        bombSlot.AddComponent<ItemDisplay>().item = bombItem;
+        bombSlot.AddComponent<Button>();
         TextMeshProUGUI clock = Text("Clock", canvas, "");
         Obj("UI Canvas").AddComponent<UIManager>();
 
