@@ -1,0 +1,268 @@
+using System;
+using System.Linq;
+using StandIn;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+public class CombatTests
+{
+    private static readonly string NL = Environment.NewLine;
+
+    // A new game in the Level, past the spike lock and the boss summon that freeze time.
+    private static Play Level()
+    {
+        var play = new Play();
+        play.NewGame();
+        play.Run("wait 5");
+        return play;
+    }
+
+    private static GameObject Bomb(float x, float y) =>
+        UnityEngine.Object.Instantiate(Play.Get<ItemDisplay>("BombSlot").item.useItemPrefab, new Vector3(x, y), Quaternion.identity);
+
+    private static string Move(string name, float x, float y) => FormattableString.Invariant($"move {name} {x} {y}");
+
+    private static int Mark(Play play) => play.Screen.GetStringBuilder().Length;
+
+    private static string Since(Play play, int mark) => play.Screen.ToString().Substring(mark);
+
+    [Fact]
+    public void CanineIdlesFarRunsAfterThePlayerAttacksUpCloseAndFacesItsStep()
+    {
+        using var play = Level();
+        var canine = Play.Find("Canine");
+        var animator = canine.GetComponent<Animator>();
+        Assert.Equal(new Vector3(150, 0), canine.transform.position);
+        Assert.Equal("Idle", animator.FiredTriggers.Distinct().Single());
+        play.Run("move Hero(Clone) 60 0", "wait 1");
+        Assert.Equal("Run", animator.FiredTriggers.Last());
+        Assert.InRange(canine.transform.position.x, 147f, 149f);
+        Assert.Equal(1f, canine.transform.localScale.x);
+        play.Run(Move("Hero(Clone)", canine.transform.position.x - 5, 0));
+        Assert.Equal("Attack", animator.FiredTriggers.Last());
+        play.Run(Move("Hero(Clone)", canine.transform.position.x + 5, 0));
+        Assert.Equal(-1f, canine.transform.localScale.x);
+        play.Run("move Hero(Clone) -200 0");
+        foreach (var (step, scale, trigger) in new[] { (new Vector2(-1, 0), 1f, "Run"), (Vector2.zero, -1f, "Idle") })
+        {
+            Host.Set(canine.GetComponent<CanineMovement>(), "movement", step);
+            play.Run("wait 0.05");
+            Assert.Equal(scale, canine.transform.localScale.x);
+            Assert.Equal(trigger, animator.FiredTriggers.Last());
+        }
+    }
+
+    [Fact]
+    public void SkeletonAttacksCloserThanPlayerNearAndShriekerGrowsOnceMovesThenFreezes()
+    {
+        using var play = Level();
+        var skeleton = Play.Get<Animator>("Skeleton");
+        play.Run("move Hero(Clone) -60 0");
+        Assert.Equal("PlayerNear", skeleton.FiredTriggers.Last());
+        play.Run("move Hero(Clone) -111 0");
+        Assert.Equal("Attack", skeleton.FiredTriggers.Last());
+
+        var shrieker = Play.Find("Shrieker");
+        play.Run("move Hero(Clone) 0 -60");
+        Assert.Equal(new Vector3(0, -150), shrieker.transform.position);
+        play.Run("wait 1");
+        Assert.Equal(new[] { "PlayerNear" }, shrieker.GetComponent<Animator>().FiredTriggers);
+        Assert.True(shrieker.transform.position.y > -149.5f);
+        play.Run("move Hero(Clone) 0 50");
+        Vector3 frozen = shrieker.transform.position;
+        play.Run("wait 1");
+        Assert.Equal(frozen, shrieker.transform.position);
+    }
+
+    [Fact]
+    public void RockBossWaitsForTheCutsceneSummonsThenFightsTwoSecondsAfterInitialize()
+    {
+        using var play = new Play();
+        SceneManager.sceneLoaded += (scene, mode) => PlayerController.Instance.isInCutscene = true;
+        play.NewGame();
+        play.Run("wait 5");
+        var boss = Play.Get<Animator>("RockBoss");
+        Assert.DoesNotContain("Init", boss.FiredTriggers);
+        Assert.True(PlayerController.Instance.canMove);
+        PlayerController.Instance.isInCutscene = false;
+        play.Run("wait 5");
+        Assert.False(PlayerController.Instance.canMove);
+        Assert.True(CameraController.Instance.hasTransformTarget);
+        Assert.Equal(new Vector2(0, 60), (Vector2)CameraController.Instance.transform.position);
+        Assert.Equal("Init", boss.FiredTriggers.Last());
+        play.Run("click RockBoss Initialize");
+        Assert.True(PlayerController.Instance.canMove);
+        int mark = Mark(play);
+        play.Run("wait 1.9");
+        Assert.DoesNotContain(">30f", Since(play, mark));
+        play.Run("wait 0.2");
+        Assert.Contains("log: >30f", Since(play, mark));
+    }
+
+    [Theory]
+    [InlineData(40f, 0, 30, ">30f", "walking", null)]
+    [InlineData(40f, 1, 30, ">30f", "ranged", "ranged")]
+    [InlineData(30f, 4, 30, ">15f", "walking", null)]
+    [InlineData(20f, 0, 17, ">15f", "blocking", "block")]
+    [InlineData(20f, 0, 18, ">15f", "ranged", "ranged")]
+    [InlineData(15f, 0, 30, "<10f", "meleeing", "melee")]
+    [InlineData(5f, 5, 30, "<10f", "blocking", "block")]
+    public void BossPicksItsActionByDistanceBandAndRoll(float distance, int roll, int health, string band, string action, string trigger)
+    {
+        using var play = Level();
+        play.Run("click RockBoss Initialize", "wait 2.1");
+        var boss = Play.Get<RockBossMovement>("RockBoss");
+        Play.Get<EnemyHealth>("RockBoss").currentHealth = health;
+        int mark = 0, fired = 0;
+        // The first pick (ranged) stops the boss so the second measures the exact distance.
+        foreach (var (y, r) in new[] { (20f, 1), (60f - distance, roll) })
+        {
+            play.Run("move RockBoss 0 60", Move("Hero(Clone)", 0, y));
+            Host.Set(boss, "randomInt", r);
+            (mark, fired) = (Mark(play), Play.Get<Animator>("RockBoss").FiredTriggers.Count);
+            play.Run("click RockBoss ClearBusyStatus");
+        }
+        Assert.Contains("log: " + band + NL + "log: " + action + NL, Since(play, mark));
+        Assert.Equal(trigger, Play.Get<Animator>("RockBoss").FiredTriggers.Skip(fired).FirstOrDefault());
+    }
+
+    [Fact]
+    public void BlockingStopsDamageAndHealsAPointASecondUpToSixtyPercent()
+    {
+        using var play = Level();
+        var health = Play.Get<EnemyHealth>("RockBoss");
+        Bomb(0, 60);
+        play.Run("click Bomb(Clone) Explode", "click RockBoss SetBlock", "touch Explosion(Clone) RockBoss");
+        Assert.Equal(30, health.currentHealth);
+        play.Run("click RockBoss SetUnBlock", "touch Explosion(Clone) RockBoss");
+        Assert.Equal(29, health.currentHealth);
+        health.currentHealth = 15;
+        play.Run("click RockBoss SetBlock", "wait 1");
+        Assert.Equal(16, health.currentHealth);
+        play.Run("wait 6");
+        Assert.Equal(18, health.currentHealth);
+    }
+
+    [Theory]
+    [InlineData(-20f, true, "ArmLeft")]
+    [InlineData(20f, false, "ArmRight")]
+    public void BossFacesThePlayerAndSpawnsTheRockArmOnThatSide(float x, bool flipX, string point)
+    {
+        using var play = Level();
+        play.Run("click RockBoss Initialize", "wait 2.1", Move("Hero(Clone)", x, 60));
+        Assert.Equal(flipX, Play.Get<SpriteRenderer>("RockBoss").flipX);
+        play.Run("click RockBoss SpawnRockArm");
+        Assert.InRange(Vector2.Distance(Play.Find("RockArm(Clone)").transform.position, Play.Find(point).transform.position), 0f, 1f);
+    }
+
+    [Fact]
+    public void BossDeathRoutineEndsInTheMainMenuWithTheLevelsEssentialsGone()
+    {
+        using var play = Level();
+        play.Run("click RockBoss StartDeathRoutine", "wait 10");
+        Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+        Assert.All(new[] { "MainCamera", "Hero(Clone)", "UI Canvas", "McGuffinCounter" }, name => Assert.Equal(0, Play.Count(name)));
+    }
+
+    [Fact]
+    public void RockArmHomesInArmsAfterHalfASecondPulsesAtTwoAndExplodesOnContact()
+    {
+        using var play = Level();
+        play.Run("click RockBoss SpawnRockArm");
+        var arm = Play.Find("RockArm(Clone)");
+        Func<float> distance = () => Vector2.Distance(arm.transform.position, Play.Find("Hero(Clone)").transform.position);
+        float start = distance();
+        play.Run("wait 0.4");
+        Assert.False(arm.GetComponent<BoxCollider2D>().enabled);
+        play.Run("wait 0.2");
+        Assert.True(arm.GetComponent<BoxCollider2D>().enabled);
+        Assert.True(distance() < start);
+        play.Run("wait 1.3");
+        Assert.Empty(arm.GetComponent<Animator>().FiredTriggers);
+        play.Run("wait 0.1");
+        Assert.Equal(new[] { "pulse" }, arm.GetComponent<Animator>().FiredTriggers);
+        play.Run("touch RockArm(Clone) Hero(Clone)");
+        Assert.Equal(0, Play.Count("RockArm(Clone)"));
+        Assert.Equal(1, Play.Get<AttackDamage>("Explosion(Clone)").damageAmount);
+    }
+
+    [Fact]
+    public void BombBlastRemovesTheBoulderAndOtherBlastsDoNot()
+    {
+        using var play = Level();
+        play.Run("click RockBoss SpawnRockArm", "click RockArm(Clone) Explode", "touch Explosion(Clone) Boulder");
+        Assert.False(Play.Get<AttackDamage>("Explosion(Clone)").isBombExplosion);
+        Assert.Equal(1, Play.Count("Boulder"));
+        play.Run("wait 1.1");
+        var fuse = Bomb(20, 10).GetComponent<AudioSource>();
+        play.Run("click Bomb(Clone) Explode");
+        Assert.True(Play.Get<AttackDamage>("Explosion(Clone)").isBombExplosion);
+        Assert.True(fuse.isPlaying);
+        Assert.Equal(0, Play.Count("Bomb(Clone)"));
+        play.Run("touch Explosion(Clone) Boulder");
+        Assert.Equal(0, Play.Count("Boulder"));
+    }
+
+    [Fact]
+    public void ExplosionHurtsAndPushesThePlayerAwayWithoutControlForKnockbackTime()
+    {
+        using var play = Level();
+        var hero = Play.Find("Hero(Clone)");
+        Bomb(-2, 0);
+        play.Run("click RockBoss Initialize", "click Bomb(Clone) Explode", "touch Explosion(Clone) Hero(Clone)");
+        Assert.Equal(2, hero.GetComponent<PlayerHealth>().currentHealth);
+        Assert.True(hero.transform.position.x > 0);
+        Assert.Equal(0f, hero.transform.position.y);
+        play.Run("wait 0.4");
+        Assert.False(PlayerController.Instance.canMove);
+        play.Run("wait 0.1");
+        Assert.True(PlayerController.Instance.canMove);
+        Vector3 stopped = hero.transform.position;
+        play.Run("wait 0.5");
+        Assert.Equal(stopped, hero.transform.position);
+    }
+
+    [Fact]
+    public void PlayerAtZeroHealthIsBackAtTheFountainWithFullHealth()
+    {
+        using var play = Level();
+        var health = Play.Get<PlayerHealth>("Hero(Clone)");
+        Bomb(5, 3);
+        play.Run("move Hero(Clone) 5 5", "click Bomb(Clone) Explode");
+        play.Run(Enumerable.Repeat("touch Explosion(Clone) Hero(Clone)", 3).ToArray());
+        Assert.Equal(0, health.currentHealth);
+        Assert.NotEqual(Play.Find("RespawnPoint").transform.position, health.transform.position);
+        play.Run("wait 0.6");
+        Assert.Equal(3, health.currentHealth);
+        Assert.Equal(Play.Find("RespawnPoint").transform.position, health.transform.position);
+    }
+
+    [Fact]
+    public void KnockbackSkipsDeadAndJumpingEnemies()
+    {
+        using var play = Level();
+        Bomb(0, 0);
+        play.Run("click Bomb(Clone) Explode");
+        play.Run(Enumerable.Repeat("touch Explosion(Clone) Canine", 3).ToArray());
+        Assert.True(Play.Get<EnemyHealth>("Canine").isDead);
+        Play.Get<EnemyMovement>("Skeleton").isJumping = true;
+        play.Run("wait 0.3", "touch Explosion(Clone) Canine", "touch Explosion(Clone) Skeleton", "touch Explosion(Clone) Shrieker");
+        Assert.Equal(Vector2.zero, Play.Get<Rigidbody2D>("Canine").velocity);
+        Assert.Equal(Vector2.zero, Play.Get<Rigidbody2D>("Skeleton").velocity);
+        Assert.NotEqual(Vector2.zero, Play.Get<Rigidbody2D>("Shrieker").velocity);
+    }
+
+    [Fact]
+    public void ExplosionIsGoneAfterOneSecondOfGameTimeNotBefore()
+    {
+        using var play = Level();
+        Bomb(0, 0);
+        play.Run("click Bomb(Clone) Explode", "wait 0.9");
+        Assert.Equal(1, Play.Count("Explosion(Clone)"));
+        play.Run("click PauseButton", "wait 1");
+        Assert.Equal(1, Play.Count("Explosion(Clone)"));
+        play.Run("click ResumeButton", "wait 0.1");
+        Assert.Equal(0, Play.Count("Explosion(Clone)"));
+    }
+}
