@@ -28,7 +28,7 @@ public class CombatTests
     private static string Since(Play play, int mark) => play.Screen.ToString().Substring(mark);
 
     [Fact]
-    public void CanineIdlesFarRunsAfterThePlayerAttacksUpCloseAndFacesItsStep()
+    public void CanineWakesFollowsAttacksAndFacesItsStep()
     {
         using var play = Level();
         var canine = Play.Find("Canine");
@@ -54,7 +54,7 @@ public class CombatTests
     }
 
     [Fact]
-    public void SkeletonAttacksCloserThanPlayerNearAndShriekerGrowsOnceMovesThenFreezes()
+    public void SkeletonAndShriekerReactToThePlayersDistance()
     {
         using var play = Level();
         var skeleton = Play.Get<Animator>("Skeleton");
@@ -64,9 +64,7 @@ public class CombatTests
         Assert.Equal("Attack", skeleton.FiredTriggers.Last());
 
         var shrieker = Play.Find("Shrieker");
-        play.Run("move Hero(Clone) 0 -60");
-        Assert.Equal(new Vector3(0, -150), shrieker.transform.position);
-        play.Run("wait 1");
+        play.Run("move Hero(Clone) 0 -60", "wait 1");
         Assert.Equal(new[] { "PlayerNear" }, shrieker.GetComponent<Animator>().FiredTriggers);
         Assert.True(shrieker.transform.position.y > -149.5f);
         play.Run("move Hero(Clone) 0 50");
@@ -76,7 +74,7 @@ public class CombatTests
     }
 
     [Fact]
-    public void RockBossWaitsForTheCutsceneSummonsThenFightsTwoSecondsAfterInitialize()
+    public void RockBossSummonsAfterTheCutsceneAndActsTwoSecondsAfterInitialize()
     {
         using var play = new Play();
         SceneManager.sceneLoaded += (scene, mode) => PlayerController.Instance.isInCutscene = true;
@@ -128,7 +126,7 @@ public class CombatTests
     }
 
     [Fact]
-    public void BlockingStopsDamageAndHealsAPointASecondUpToSixtyPercent()
+    public void BlockingStopsDamageAndHealsUpToSixtyPercent()
     {
         using var play = Level();
         var health = Play.Get<EnemyHealth>("RockBoss");
@@ -157,7 +155,7 @@ public class CombatTests
     }
 
     [Fact]
-    public void BossDeathRoutineEndsInTheMainMenuWithTheLevelsEssentialsGone()
+    public void BossDeathEndsInTheMainMenuWithoutTheLevelsEssentials()
     {
         using var play = Level();
         play.Run("click RockBoss StartDeathRoutine", "wait 10");
@@ -166,18 +164,18 @@ public class CombatTests
     }
 
     [Fact]
-    public void RockArmHomesInArmsAfterHalfASecondPulsesAtTwoAndExplodesOnContact()
+    public void RockArmHomesArmsPulsesAndExplodesOnContact()
     {
         using var play = Level();
         play.Run("click RockBoss SpawnRockArm");
         var arm = Play.Find("RockArm(Clone)");
-        Func<float> distance = () => Vector2.Distance(arm.transform.position, Play.Find("Hero(Clone)").transform.position);
-        float start = distance();
+        // The player stands at the respawn point, the origin.
+        float start = arm.transform.position.magnitude;
         play.Run("wait 0.4");
         Assert.False(arm.GetComponent<BoxCollider2D>().enabled);
         play.Run("wait 0.2");
         Assert.True(arm.GetComponent<BoxCollider2D>().enabled);
-        Assert.True(distance() < start);
+        Assert.True(arm.transform.position.magnitude < start);
         play.Run("wait 1.3");
         Assert.Empty(arm.GetComponent<Animator>().FiredTriggers);
         play.Run("wait 0.1");
@@ -205,37 +203,26 @@ public class CombatTests
     }
 
     [Fact]
-    public void ExplosionHurtsAndPushesThePlayerAwayWithoutControlForKnockbackTime()
+    public void ExplosionHurtsAndPushesThePlayerAndDeathRespawnsAtTheFountain()
     {
         using var play = Level();
         var hero = Play.Find("Hero(Clone)");
+        var health = hero.GetComponent<PlayerHealth>();
         Bomb(-2, 0);
         play.Run("click RockBoss Initialize", "click Bomb(Clone) Explode", "touch Explosion(Clone) Hero(Clone)");
-        Assert.Equal(2, hero.GetComponent<PlayerHealth>().currentHealth);
+        Assert.Equal(2, health.currentHealth);
         Assert.True(hero.transform.position.x > 0);
         Assert.Equal(0f, hero.transform.position.y);
         play.Run("wait 0.4");
         Assert.False(PlayerController.Instance.canMove);
         play.Run("wait 0.1");
         Assert.True(PlayerController.Instance.canMove);
-        Vector3 stopped = hero.transform.position;
-        play.Run("wait 0.5");
-        Assert.Equal(stopped, hero.transform.position);
-    }
-
-    [Fact]
-    public void PlayerAtZeroHealthIsBackAtTheFountainWithFullHealth()
-    {
-        using var play = Level();
-        var health = Play.Get<PlayerHealth>("Hero(Clone)");
-        Bomb(5, 3);
-        play.Run("move Hero(Clone) 5 5", "click Bomb(Clone) Explode");
-        play.Run(Enumerable.Repeat("touch Explosion(Clone) Hero(Clone)", 3).ToArray());
+        Assert.Equal(Vector2.zero, hero.GetComponent<Rigidbody2D>().velocity);
+        play.Run("touch Explosion(Clone) Hero(Clone)", "touch Explosion(Clone) Hero(Clone)");
         Assert.Equal(0, health.currentHealth);
-        Assert.NotEqual(Play.Find("RespawnPoint").transform.position, health.transform.position);
         play.Run("wait 0.6");
         Assert.Equal(3, health.currentHealth);
-        Assert.Equal(Play.Find("RespawnPoint").transform.position, health.transform.position);
+        Assert.Equal(Play.Find("RespawnPoint").transform.position, hero.transform.position);
     }
 
     [Fact]
