@@ -239,7 +239,7 @@ namespace StandIn
                 any = false;
                 foreach (MonoBehaviour behaviour in Behaviours().Where(b => !b.started))
                 {
-                    if (Live(behaviour) && !behaviour.started)
+                    if (Live(behaviour))
                     {
                         behaviour.started = true;
                         any = true;
@@ -359,12 +359,7 @@ namespace StandIn
             {
                 if (component is MonoBehaviour behaviour)
                 {
-                    Disable(behaviour);
-                    StopCoroutines(behaviour);
-                    if (behaviour.awoken)
-                    {
-                        Call(behaviour, "OnDestroy");
-                    }
+                    DestroyBehaviour(behaviour);
                 }
                 component.gameObject.components.Remove(component);
                 component.destroyed = true;
@@ -383,11 +378,7 @@ namespace StandIn
             }
             foreach (MonoBehaviour behaviour in go.components.OfType<MonoBehaviour>().ToArray())
             {
-                StopCoroutines(behaviour);
-                if (behaviour.awoken)
-                {
-                    Call(behaviour, "OnDestroy");
-                }
+                DestroyBehaviour(behaviour);
             }
             foreach (Transform child in go.transform.children.ToArray())
             {
@@ -396,6 +387,17 @@ namespace StandIn
             go.components.ForEach(c => c.destroyed = true);
             go.destroyed = true;
             objects.Remove(go);
+        }
+
+        // OnDisable when still enabled, coroutines stopped, OnDestroy when it was ever awake.
+        private static void DestroyBehaviour(MonoBehaviour behaviour)
+        {
+            Disable(behaviour);
+            StopCoroutines(behaviour);
+            if (behaviour.awoken)
+            {
+                Call(behaviour, "OnDestroy");
+            }
         }
 
         internal static T Instantiate<T>(T original, Vector3? position, Quaternion? rotation) where T : Object
