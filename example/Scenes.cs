@@ -168,6 +168,20 @@ public static class Scenes
             mcGuffin.AddComponent<SpriteRenderer>();
             Add<McGuffin>(mcGuffin, ("id", "mcguffin-" + i));
         }
+        GameObject boss = Obj("RockBoss", null, true, 0, 60);
+        boss.AddComponent<Rigidbody2D>();
+        boss.AddComponent<SpriteRenderer>().material = new Material { name = "Default" };
+        boss.AddComponent<Animator>();
+        boss.AddComponent<BoxCollider2D>();
+        Add<EnemyHealth>(boss, ("startingHealth", 30));
+        boss.AddComponent<BossController>();
+        GameObject melee = Obj("MeleeCollider", boss, false);
+        Add<BoxCollider2D>(melee).isTrigger = true;
+        melee.AddComponent<AttackDamage>();
+        Add<RockBossMovement>(boss, ("rockArmPrefab", rockArm), ("newRockArmLocationLeft", Obj("ArmLeft", boss, true, -3, 0)),
+            ("newRockArmLocationRight", Obj("ArmRight", boss, true, 3, 0)), ("meleeCollider", melee), ("explodePrefab", explosion),
+            ("matWhiteFlash", new Material { name = "WhiteFlash" }));
+
         GameObject portal = Obj("WarpPortal", null, true, -10, 0);
         portal.AddComponent<Animator>();
         Add<BoxCollider2D>(portal).isTrigger = true;
@@ -183,20 +197,6 @@ public static class Scenes
         GameObject spike = Obj("Spike", null, true, 0, 10);
         Add<SpikeController>(spike, ("isLockedOnStart", true), ("_animator", spike.AddComponent<Animator>()),
             ("_collider", spike.AddComponent<BoxCollider2D>()));
-
-        GameObject boss = Obj("RockBoss", null, true, 0, 60);
-        boss.AddComponent<Rigidbody2D>();
-        boss.AddComponent<SpriteRenderer>().material = new Material { name = "Default" };
-        boss.AddComponent<Animator>();
-        boss.AddComponent<BoxCollider2D>();
-        Add<EnemyHealth>(boss, ("startingHealth", 30));
-        boss.AddComponent<BossController>();
-        GameObject melee = Obj("MeleeCollider", boss, false);
-        Add<BoxCollider2D>(melee).isTrigger = true;
-        melee.AddComponent<AttackDamage>();
-        Add<RockBossMovement>(boss, ("rockArmPrefab", rockArm), ("newRockArmLocationLeft", Obj("ArmLeft", boss, true, -3, 0)),
-            ("newRockArmLocationRight", Obj("ArmRight", boss, true, 3, 0)), ("meleeCollider", melee), ("explodePrefab", explosion),
-            ("matWhiteFlash", new Material { name = "WhiteFlash" }));
 
         Enemy<CanineMovement>("Canine", 150, 0);
         Enemy<SkeletonMovement>("Skeleton", -150, 0);

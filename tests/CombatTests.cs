@@ -158,9 +158,12 @@ public class CombatTests
     public void BossDeathEndsInTheMainMenuWithoutTheLevelsEssentials()
     {
         using var play = Level();
+        var hero = Play.Find("Hero(Clone)");
         play.Run("click RockBoss StartDeathRoutine", "wait 10");
         Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
-        Assert.All(new[] { "MainCamera", "Hero(Clone)", "UI Canvas", "McGuffinCounter" }, name => Assert.Equal(0, Play.Count(name)));
+        Assert.True(hero == null);
+        Assert.All(new[] { "MainCamera", "UI Canvas", "McGuffinCounter" }, name => Assert.Equal(0, Play.Count(name)));
+        Assert.Equal("NewGameButton", UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject.name);
     }
 
     [Fact]

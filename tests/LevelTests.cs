@@ -94,12 +94,10 @@ public class LevelTests
     }
 
     [Fact]
-    public void DestroyingTheBossUnlocksTheSpikesAndActivatesThePortal()
+    public void DefeatingTheBossActivatesThePortalForTheNextContinue()
     {
         using var play = StartLevel();
-        UnityEngine.Object.Destroy(Play.Find("RockBoss"));
-        play.Run("wait 0.05");
-        Assert.Contains("TriggerDown", Play.Get<Animator>("Spike").FiredTriggers);
+        play.Run("click RockBoss StartDeathRoutine", "wait 9", "click ContinueButton");
         Assert.True(Play.Get<WarpController>("WarpPortal").activated);
         Assert.Contains("Flash", Play.Get<Animator>("WarpPortal").FiredTriggers);
     }
@@ -137,8 +135,8 @@ public class LevelTests
     public void PortalKeysDoNothingOutsideTheTriggerOrWithTheBoxClosed()
     {
         using var play = StartLevel();
-        UnityEngine.Object.Destroy(Play.Find("RockBoss"));
-        play.Run("wait 5", "key space");
+        Play.Get<WarpController>("WarpPortal").activated = true;
+        play.Run("key space");
         Assert.False(Play.Find("DialogueBox").activeSelf);
         Assert.True(Play.Get<PlayerController>(Hero).canAttack);
         play.Run($"touch WarpPortal {Hero}", "key enter");

@@ -31,9 +31,10 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene() => Host.ActiveScene;
 
-        public static void LoadScene(int sceneBuildIndex) => Host.LoadScene(sceneBuildIndex);
+        // Takes effect at the start of the next frame, as in Unity.
+        public static void LoadScene(int sceneBuildIndex) => Host.QueueSceneLoad(sceneBuildIndex);
 
-        public static void LoadScene(string sceneName) => Host.LoadScene(Host.SceneIndex(sceneName));
+        public static void LoadScene(string sceneName) => Host.QueueSceneLoad(Host.SceneIndex(sceneName));
 
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => Host.QueueSceneLoad(sceneBuildIndex);
 
