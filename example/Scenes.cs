@@ -158,7 +158,7 @@ public static class Scenes
         GameObject counter = Obj("McGuffinCounter");
         counter.tag = "Counter";
         counter.AddComponent<McGuffinCounter>();
-        GameObject fountain = Obj("Fountain", null, true, 0, 2);
+        GameObject fountain = Obj("Fountain", null, true, 5, 2);
         fountain.AddComponent<FountainRespawn>().respawnPoint = Obj("RespawnPoint", fountain, true, 0, -2).transform;
         Obj("AreaEntrance", null, true, 0, -20).AddComponent<AreaEntrance>();
         for (int i = 1; i <= 3; i++)
@@ -199,9 +199,10 @@ public static class Scenes
             ("_collider", spike.AddComponent<BoxCollider2D>()));
 
         Enemy<CanineMovement>("Canine", 150, 0);
-        Enemy<SkeletonMovement>("Skeleton", -150, 0);
+        Enemy<SkeletonMovement>("Skeleton", -150, 0, false);
         Enemy<ShriekerMovement>("Shrieker", 0, -150);
         Add<BoxCollider2D>(Obj("Boulder", null, true, 20, 10)).gameObject.AddComponent<Boulder>();
+        UnityEngine.Object.Instantiate(bomb, new Vector3(18, 10), Quaternion.identity).name = "Bomb";
         GameObject shop = Obj("ShopCounter", null, true, -20, 10);
         shop.AddComponent<BoxCollider2D>().isTrigger = true;
         var shopActivator = shop.AddComponent<ShopActivator>();
@@ -214,7 +215,7 @@ public static class Scenes
         Add<LanternController>(lantern, ("lanternLight", Obj("LanternLight", lantern)));
     }
 
-    private static void Enemy<T>(string name, float x, float y) where T : EnemyMovement
+    private static void Enemy<T>(string name, float x, float y, bool isStatic = true) where T : EnemyMovement
     {
         GameObject enemy = Obj(name, null, true, x, y);
         enemy.AddComponent<Rigidbody2D>();
@@ -223,7 +224,7 @@ public static class Scenes
         enemy.AddComponent<BoxCollider2D>();
         enemy.AddComponent<EnemyHealth>();
         Add<KnockBack>(enemy, ("knockbackTime", 0.2f));
-        Add<T>(enemy, ("isStatic", true));
+        Add<T>(enemy, ("isStatic", isStatic));
     }
 
     private static GameObject Obj(string name, GameObject parent = null, bool active = true, float x = 0, float y = 0)

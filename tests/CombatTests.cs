@@ -18,9 +18,6 @@ public class CombatTests
         return play;
     }
 
-    private static GameObject Bomb(float x, float y) =>
-        UnityEngine.Object.Instantiate(Play.Get<ItemDisplay>("BombSlot").item.useItemPrefab, new Vector3(x, y), Quaternion.identity);
-
     private static string Move(string name, float x, float y) => FormattableString.Invariant($"move {name} {x} {y}");
 
     private static int Mark(Play play) => play.Screen.GetStringBuilder().Length;
@@ -58,6 +55,7 @@ public class CombatTests
     {
         using var play = Level();
         var skeleton = Play.Get<Animator>("Skeleton");
+        Assert.Contains("Walking", skeleton.FiredTriggers);
         play.Run("move Hero(Clone) -60 0");
         Assert.Equal("PlayerNear", skeleton.FiredTriggers.Last());
         play.Run("move Hero(Clone) -111 0");
@@ -130,8 +128,7 @@ public class CombatTests
     {
         using var play = Level();
         var health = Play.Get<EnemyHealth>("RockBoss");
-        Bomb(0, 60);
-        play.Run("click Bomb(Clone) Explode", "click RockBoss SetBlock", "touch Explosion(Clone) RockBoss");
+        play.Run("click Bomb Explode", "click RockBoss SetBlock", "touch Explosion(Clone) RockBoss");
         Assert.Equal(30, health.currentHealth);
         play.Run("click RockBoss SetUnBlock", "touch Explosion(Clone) RockBoss");
         Assert.Equal(29, health.currentHealth);
@@ -172,13 +169,14 @@ public class CombatTests
         using var play = Level();
         play.Run("click RockBoss SpawnRockArm");
         var arm = Play.Find("RockArm(Clone)");
-        // The player stands at the respawn point, the origin.
-        float start = arm.transform.position.magnitude;
+        // The player stands at the respawn point.
+        Vector3 hero = Play.Find("Hero(Clone)").transform.position;
+        float start = Vector3.Distance(arm.transform.position, hero);
         play.Run("wait 0.4");
         Assert.False(arm.GetComponent<BoxCollider2D>().enabled);
         play.Run("wait 0.2");
         Assert.True(arm.GetComponent<BoxCollider2D>().enabled);
-        Assert.True(arm.transform.position.magnitude < start);
+        Assert.True(Vector3.Distance(arm.transform.position, hero) < start);
         play.Run("wait 1.3");
         Assert.Empty(arm.GetComponent<Animator>().FiredTriggers);
         play.Run("wait 0.1");
@@ -196,11 +194,11 @@ public class CombatTests
         Assert.False(Play.Get<AttackDamage>("Explosion(Clone)").isBombExplosion);
         Assert.Equal(1, Play.Count("Boulder"));
         play.Run("wait 1.1");
-        var fuse = Bomb(20, 10).GetComponent<AudioSource>();
-        play.Run("click Bomb(Clone) Explode");
+        var fuse = Play.Get<AudioSource>("Bomb");
+        play.Run("click Bomb Explode");
         Assert.True(Play.Get<AttackDamage>("Explosion(Clone)").isBombExplosion);
         Assert.True(fuse.isPlaying);
-        Assert.Equal(0, Play.Count("Bomb(Clone)"));
+        Assert.Equal(0, Play.Count("Bomb"));
         play.Run("touch Explosion(Clone) Boulder");
         Assert.Equal(0, Play.Count("Boulder"));
     }
@@ -211,11 +209,10 @@ public class CombatTests
         using var play = Level();
         var hero = Play.Find("Hero(Clone)");
         var health = hero.GetComponent<PlayerHealth>();
-        Bomb(-2, 0);
-        play.Run("click RockBoss Initialize", "click Bomb(Clone) Explode", "touch Explosion(Clone) Hero(Clone)");
+        play.Run("click RockBoss Initialize", "move Hero(Clone) 20 10", "click Bomb Explode", "touch Explosion(Clone) Hero(Clone)");
         Assert.Equal(2, health.currentHealth);
-        Assert.True(hero.transform.position.x > 0);
-        Assert.Equal(0f, hero.transform.position.y);
+        Assert.True(hero.transform.position.x > 20);
+        Assert.Equal(10f, hero.transform.position.y);
         play.Run("wait 0.4");
         Assert.False(PlayerController.Instance.canMove);
         play.Run("wait 0.1");
@@ -232,8 +229,7 @@ public class CombatTests
     public void KnockbackSkipsDeadAndJumpingEnemies()
     {
         using var play = Level();
-        Bomb(0, 0);
-        play.Run("click Bomb(Clone) Explode");
+        play.Run("click Bomb Explode");
         play.Run(Enumerable.Repeat("touch Explosion(Clone) Canine", 3).ToArray());
         Assert.True(Play.Get<EnemyHealth>("Canine").isDead);
         Play.Get<EnemyMovement>("Skeleton").isJumping = true;
@@ -247,8 +243,7 @@ public class CombatTests
     public void ExplosionIsGoneAfterOneSecondOfGameTimeNotBefore()
     {
         using var play = Level();
-        Bomb(0, 0);
-        play.Run("click Bomb(Clone) Explode", "wait 0.9");
+        play.Run("click Bomb Explode", "wait 0.9");
         Assert.Equal(1, Play.Count("Explosion(Clone)"));
         play.Run("click PauseButton", "wait 1");
         Assert.Equal(1, Play.Count("Explosion(Clone)"));
