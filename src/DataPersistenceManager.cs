@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 
 public class DataPersistenceManager : MonoBehaviour
 {
-    [Header("File Storage Config")]
+    [Header("Save File")]
     [SerializeField] private string fileName = "data.game";
     [SerializeField] private bool useEncryption = true;
 
@@ -109,7 +109,7 @@ public class DataPersistenceManager : MonoBehaviour
     {
         if (gameData == null)
         {
-            Debug.LogWarning("No data was found. A New Game needs to be started before data can be saved.");
+            Debug.LogWarning("Nothing to save: no game has been started or loaded yet.");
             return;
         }
 

@@ -8,7 +8,7 @@ public class FileDataHandler
     private string dataDirPath = "";
     private string dataFileName = "";
     private bool useEncryption = false;
-    private readonly string encryptionCodeWord = "word";
+    private readonly string encryptionCodeWord = "McGuffin";
 
     public FileDataHandler(string dataDirPath, string dataFileName, bool useEncryption)
     {
@@ -41,7 +41,7 @@ public class FileDataHandler
         }
         catch (Exception e)
         {
-            Debug.LogError("Error occurred when trying to load data from file: " + fullPath + "\n" + e);
+            Debug.LogError("Could not read the save file " + fullPath + "\n" + e);
             return null;
         }
     }
@@ -67,7 +67,7 @@ public class FileDataHandler
         }
         catch (Exception e)
         {
-            Debug.LogError("Error occurred when trying to save data to file: " + fullPath + "\n" + e);
+            Debug.LogError("Could not write the save file " + fullPath + "\n" + e);
         }
     }
 
@@ -88,12 +88,12 @@ public class FileDataHandler
             }
             else
             {
-                Debug.LogWarning("Tried to delete profile data, but no data was found at path: " + fullPath);
+                Debug.LogWarning("No save file to delete at " + fullPath);
             }
         }
         catch (Exception e)
         {
-            Debug.LogError("Failed to delete profile data for profileId: " + profileId + " at path: " + fullPath + "\n" + e);
+            Debug.LogError("Could not delete the save of " + profileId + " at " + fullPath + "\n" + e);
         }
     }
 

@@ -32,9 +32,7 @@ public class InventoryManager : Singleton<InventoryManager>
         {
             return CurrentEquippedItem.None;
         }
-        // IsDefined keeps numeric strings such as "7" from passing as an item.
-        if (System.Enum.TryParse(display.item.itemType, out CurrentEquippedItem itemType)
-            && System.Enum.IsDefined(typeof(CurrentEquippedItem), itemType))
+        if (System.Enum.TryParse(display.item.itemType, out CurrentEquippedItem itemType))
         {
             return itemType;
         }

@@ -25,8 +25,7 @@ public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>, IS
 
         if (keys.Count != values.Count)
         {
-            Debug.LogError("Tried to deserialize a SerializableDictionary, but the amount of keys ("
-                + keys.Count + ") does not match the number of values (" + values.Count + ")");
+            Debug.LogError("The saved dictionary holds " + keys.Count + " keys but " + values.Count + " values.");
         }
 
         // Only whole pairs are rebuilt when the counts differ.
