@@ -11,6 +11,7 @@ public class DeleteButton : MonoBehaviour
         // Each click builds its own handler. ProfileId chooses which slot's save is removed.
         FileDataHandler dataHandler = new FileDataHandler(Application.persistentDataPath, "data.game", true);
         dataHandler.DeleteSave(ProfileId);
+        DataPersistenceManager.instance.ChangeSelectedProfileId(dataHandler.GetMostRecentlyUpdatedProfileId());
         saveSlotsMenu.DeactivateMenu();
         mainMenu.ActivateMenu(); 
     }

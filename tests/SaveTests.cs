@@ -97,6 +97,11 @@ public class SaveTests
         Assert.False(Directory.Exists(Path.Combine(play.DataPath, "slot1")));
         Assert.True(Play.Find("MainMenu").activeInHierarchy);
         Assert.False(Play.Find("SaveSlotsMenu").activeInHierarchy);
+
+        play.Run("quit");
+        play.Restart();
+        Assert.False(Directory.Exists(Path.Combine(play.DataPath, "slot1")));
+        Assert.False(Play.Get<Button>("ContinueButton").interactable);
     }
 
     [Fact]
