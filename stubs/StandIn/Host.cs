@@ -581,7 +581,7 @@ namespace StandIn
         }
 
         /// <summary>Unloads the active scene (all but DontDestroyOnLoad objects and assets), lays out the
-        /// new one and wakes it, then raises sceneLoaded; its Starts run on the next frame.</summary>
+        /// new one and wakes it, then raises sceneLoaded; its Starts run after that, before the next Update.</summary>
         public static void LoadScene(int index)
         {
             if (index < 0 || index >= scenes.Count)
