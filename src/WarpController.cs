@@ -111,9 +111,9 @@ public class WarpController : MonoBehaviour, IDataPersistence, IUnlockable
 
     private void TryWarp()
     {
-        // Warping needs both an open dialogue box and an activated portal. It then hides the
-        // prompt and enables the exit object.
-        if (Singleton<DialogueManager>.Instance.dialogueBox.activeInHierarchy == true)
+        // Warping needs the player inside the trigger, an open dialogue box and an activated
+        // portal. It then hides the prompt and enables the exit object.
+        if (buttonActive == true && Singleton<DialogueManager>.Instance.dialogueBox.activeInHierarchy == true)
         {
             if (activated == true)
             {

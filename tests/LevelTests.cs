@@ -142,6 +142,11 @@ public class LevelTests
         play.Run($"touch WarpPortal {Hero}", "key enter");
         Assert.False(Play.Find("AreaExit").activeSelf);
         Assert.True(Play.Find("PortalPrompt").activeSelf);
+        play.Run($"untouch WarpPortal {Hero}");
+        DialogueManager.Instance.ShowDialogue(new[] { "Hello" }, true);
+        play.Run("key enter");
+        Assert.False(Play.Find("AreaExit").activeSelf);
+        Assert.True(Play.Find("DialogueBox").activeSelf);
     }
 
     [Fact]
