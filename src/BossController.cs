@@ -16,8 +16,12 @@ public class BossController : MonoBehaviour
     }
 
         private void OnDestroy() {
-            // Runs whenever the boss is destroyed, including scene unload, unlocking every active
-            // IUnlockable.
+            // Unlocks every active IUnlockable once the boss is defeated, also when its death
+            // routine unloads the scene; a live boss unlocks nothing.
+            if (GetComponent<EnemyHealth>().isDead == false)
+            {
+                return;
+            }
             var checkpoints = FindObjectsOfType<MonoBehaviour>().OfType<IUnlockable>();
 
             foreach (var checkpoint in checkpoints)

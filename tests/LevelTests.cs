@@ -94,10 +94,14 @@ public class LevelTests
     }
 
     [Fact]
-    public void DefeatingTheBossActivatesThePortalForTheNextContinue()
+    public void DefeatingTheBossActivatesThePortalForTheNextContinueButLeavingItAliveDoesNot()
     {
         using var play = StartLevel();
-        play.Run("click RockBoss StartDeathRoutine", "wait 9", "click ContinueButton");
+        SceneManager.LoadScene(1);
+        play.Run("wait 5");
+        Assert.False(Play.Get<WarpController>("WarpPortal").activated);
+        Play.Get<EnemyHealth>("RockBoss").currentHealth = 1;
+        play.Run("click Bomb Explode", "touch Explosion(Clone) RockBoss", "click RockBoss StartDeathRoutine", "wait 9", "click ContinueButton");
         Assert.True(Play.Get<WarpController>("WarpPortal").activated);
         Assert.Contains("Flash", Play.Get<Animator>("WarpPortal").FiredTriggers);
     }
