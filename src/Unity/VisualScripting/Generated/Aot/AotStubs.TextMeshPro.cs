@@ -28,8 +28,8 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // The type arguments are the operator's two parameter types followed by its bool
             // result. They must stay exactly these, or a different generic instantiation is
-            // referenced. The cast fixes which constructor overload the null literal binds to.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            // referenced.
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because the wrapped operator is static. The two typed operands
             // reference the Invoke overload whose parameters match the operator, so the AOT
             // compiler emits that instantiation.
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // Two type arguments here: the single UnityEngine.Object operand and the bool the
             // conversion returns.
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Same pair of Invoke overloads as the comparison stubs, with one operand instead of
             // two.
             creator0.Invoke(null, arg1);
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // Same instantiation as the != stubs. Keeping it here means this stub still references
             // it if those are removed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -693,7 +693,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -709,7 +709,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -724,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -740,7 +740,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -756,7 +756,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -771,7 +771,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -787,7 +787,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -803,7 +803,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -818,7 +818,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -834,7 +834,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -850,7 +850,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -865,7 +865,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -881,7 +881,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -897,7 +897,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -912,7 +912,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1);
             creator0.Invoke(null);
         }
@@ -928,7 +928,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
@@ -944,7 +944,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             creator0.Invoke(null, arg1, arg2);
             creator0.Invoke(null);
         }
