@@ -29,15 +29,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments are the operator's two parameter types followed by its bool
             // result. They must stay exactly these, or a different generic instantiation is
             // referenced.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because the wrapped operator is static. The two typed operands
             // reference the Invoke overload whose parameters match the operator, so the AOT
             // compiler emits that instantiation.
-            creator0.Invoke(null, arg1, arg2);
+            invoker.Invoke(null, arg1, arg2);
             // Passing only the target references the other Invoke overload as well. Each method of
             // a generic type is compiled on its own, so dropping either call could leave that path
             // out of an AOT build.
-            creator0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -57,11 +57,11 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // Two type arguments here: the single UnityEngine.Object operand and the bool the
             // conversion returns.
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Same pair of Invoke overloads as the comparison stubs, with one operand instead of
             // two.
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // Same instantiation as the != stubs. Keeping it here means this stub still references
             // it if those are removed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -317,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -380,9 +380,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -458,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -615,9 +615,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -693,9 +693,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -709,9 +709,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -724,9 +724,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -740,9 +740,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -756,9 +756,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -771,9 +771,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -787,9 +787,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -803,9 +803,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -818,9 +818,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -834,9 +834,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -850,9 +850,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -865,9 +865,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -881,9 +881,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -897,9 +897,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -912,9 +912,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = (bool)arg1;
             
-            StaticFunctionInvoker<UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -928,9 +928,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 == arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -944,9 +944,9 @@ namespace Unity.VisualScripting.Generated.Aot
             
             var value = arg1 != arg2;
             
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> creator0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            creator0.Invoke(null, arg1, arg2);
-            creator0.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg1, arg2);
+            invoker.Invoke(null);
         }
 
     }
