@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = null;
 			// Writing the comparison makes the compiler emit a direct call to the operator. The
 			// linker sees that call as a reference and keeps the operator.
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			// Visual Scripting calls static members through invokers whose generic arguments match
 			// the parameter and return types. An ahead-of-time build cannot create that closed
 			// generic type at runtime, so it has to appear here with exactly Object, Object, bool.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast to bool uses UnityEngine.Object's implicit conversion. In Unity it is false
 			// for null and also for an object that has been destroyed, which is what graph nodes
 			// testing an object for truth rely on.
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			// The truth test takes one parameter, so its invoker has two type arguments, Object in
 			// and bool out, not the three the comparisons use.
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is Unity's overloaded equality, not plain reference equality. A destroyed
 			// object compares equal to null, so keeping this operator keeps that behavior for
 			// graphs.
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = null;
 			// Inequality is the negation of Unity's equality, so a destroyed object compares
 			// unequal to a live one and equal to null.
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj0 = null;
 			// Every conversion stub keeps the same UnityEngine.Object operator whatever type its
 			// name mentions. The separate methods only mark which type a graph reached it through.
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void GameManger_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = null;
 			// Equality between two GameManger references in a graph resolves to the base operator
 			// this line references.
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void PauseMenu_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Quit_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void AttackDamage_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void KnockBack_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -483,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DataPersistenceManager_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DialogueActivator_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DialogueManager_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void BossController_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EnemyHealth_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EnemyMovement_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 == obj1;
+			var result = obj0 == obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj0 = null;
 			UnityEngine.Object obj1 = null;
-			var stub0 = obj0 != obj1;
+			var result = obj0 != obj1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0, obj1);
 			invoker0.Invoke(null);
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void CanineMovement_op_Implicit()
 		{
 			UnityEngine.Object obj0 = null;
-			var stub0 = (bool) obj0;
+			var result = (bool) obj0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, obj0);
 			invoker0.Invoke(null);

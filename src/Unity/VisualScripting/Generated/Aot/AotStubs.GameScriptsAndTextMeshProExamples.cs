@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object.op_Equality, which keeps that method referenced. With both
             // operands left at default (null), Unity's equality gives true. It also treats a
             // destroyed object as equal to null.
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             // The invoker is built with a null method only so that the closed generic type
             // StaticFunctionInvoker<Object, Object, Boolean> appears in compiled code. An
             // ahead-of-time compiler generates native code only for the generic instantiations it
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // For two null operands this gives false, the opposite of the equality stub's true.
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object, so the conversion method is referenced. A null reference, as
             // here, converts to false, and so does a destroyed object whose reference is not yet
             // null.
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             // A one-operand function needs its own invoker instantiation,
             // StaticFunctionInvoker<Object, Boolean>. It is a different closed type from the
             // two-operand one used by the comparison stubs, so it is not kept by them.
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WarpController_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShopActivator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShopManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChatController_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DropdownSample_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnvMapAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UIManager_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_DigitValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark02_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark03_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark04_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_CameraController_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ObjectSpin_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -628,7 +628,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var a1 = (bool) arg0;
+            var result = (bool) arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var a1 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
