@@ -22,11 +22,11 @@ public class BossController : MonoBehaviour
             {
                 return;
             }
-            var checkpoints = FindObjectsOfType<MonoBehaviour>().OfType<IUnlockable>();
+            var unlockables = FindObjectsOfType<MonoBehaviour>().OfType<IUnlockable>();
 
-            foreach (var checkpoint in checkpoints)
+            foreach (var unlockable in unlockables)
             {
-                checkpoint.Unlock(); // Interface method
+                unlockable.Unlock(); // Interface method
             }
         }
 }
