@@ -27,9 +27,9 @@ public class CanineMovement : EnemyMovement
             case MovementType.Path:
                 // Keeps the old position so facing can follow the step actually taken. A scale of
                 // 1 faces left, and -1 covers right and no movement.
-                Vector2 temp = rb.position;
+                Vector2 oldPosition = rb.position;
                 rb.position = Vector2.MoveTowards(rb.position, new Vector2(rb.position.x + movement.x, rb.position.y + movement.y), moveSpeed * Time.deltaTime);
-                if(rb.position.x - temp.x < 0){
+                if(rb.position.x - oldPosition.x < 0){
                     transform.localScale = new Vector3(1, 1, 1);
                 }
                 else{
